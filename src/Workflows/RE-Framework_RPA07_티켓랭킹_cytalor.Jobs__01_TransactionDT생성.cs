@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace RE_Framework_RPA07_티켓랭킹_cytalor.Jobs
+{
+	public class _01_TransactionDT생성 : Activity
+	{
+	}
+}
