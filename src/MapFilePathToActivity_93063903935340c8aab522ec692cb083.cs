@@ -23,7 +23,7 @@ namespace UiPath
 				// namespace swaps it for an underscore, and the folder becomes "_" in the assembly
 				// but "." in the namespace. Adding a workflow means following both patterns
 				// exactly, or CreateInstance throws at run time instead of returning null.
-				return (Activity) Activator.CreateInstance("RE-Framework_RPA07_티켓랭킹_cytalor_Main", "RE_Framework_RPA07_티켓랭킹_cytalor.Main").Unwrap();
+				return (Activity) Activator.CreateInstance("RE-Framework_RPA07_티켓랭킹_cytalor.Main", "RE_Framework_RPA07_티켓랭킹_cytalor.Main").Unwrap();
 			}
 			if (relativePath == "Framework\\CloseAllApplications.xaml")
 			{

@@ -38,6 +38,7 @@ namespace MapFilePathToActivity.Tests
 				Activity first = MapFilePathToActivity_93063903935340c8aab522ec692cb083.MapFilePathToActivity(path);
 				Activity second = MapFilePathToActivity_93063903935340c8aab522ec692cb083.MapFilePathToActivity(path);
 				Assert.NotNull(first);
+				Assert.StartsWith("RE-Framework_RPA07_티켓랭킹_cytalor.", first.GetType().Assembly.GetName().Name);
 				Assert.NotSame(first, second);
 			}
 		}
